@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RadCalendar_ButtonMargin_WPF
+{
+    public partial class App : Application
+    {
+    }
+}
